@@ -1434,7 +1434,7 @@ namespace AxSI_Comm
 		public virtual Array get_SiS_BackUp() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_SiS_BackUp", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return ocx.SiS_BackUp;
+			return ocx.get_SiS_BackUp();
 		}
 
 		public virtual string reConvertPrint(string sCopy) 
@@ -1530,31 +1530,31 @@ namespace AxSI_Comm
 		public virtual Array get_SiC_FinishRecord() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_SiC_FinishRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return ocx.SiC_FinishRecord;
+			return ocx.get_SiC_FinishRecord();
 		}
 
 		public virtual Array get_SiC_CheckRecord() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_SiC_CheckRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return ocx.SiC_CheckRecord;
+			return ocx.get_SiC_CheckRecord();
 		}
 
 		public virtual Array get_SiC_ClearRecord() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_SiC_ClearRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return ocx.SiC_ClearRecord;
+			return ocx.get_SiC_ClearRecord();
 		}
 
 		public virtual Array get_SiC_TriggerPunchRecord() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_SiC_TriggerPunchRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return ocx.SiC_TriggerPunchRecord;
+			return ocx.get_SiC_TriggerPunchRecord();
 		}
 
 		public virtual Array get_SiC_StartRecord() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_SiC_StartRecord", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return ocx.SiC_StartRecord;
+			return ocx.get_SiC_StartRecord();
 		}
 
 		public virtual void set_SiC_PunchingTimes(short index, string param0) 
@@ -1680,7 +1680,7 @@ namespace AxSI_Comm
 		public virtual Array get_AES_Input() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_AES_Input", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return ocx.AES_Input;
+			return ocx.get_AES_Input();
 		}
 
 		public virtual object Initialize(ref object xCommPort, ref object xBaudrate, SI_Comm.ms_Type xSprint, string xAutoSendBlocks) 

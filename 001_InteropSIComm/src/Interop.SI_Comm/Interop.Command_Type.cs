@@ -1,0 +1,8 @@
+namespace SI_Comm {
+    public enum Command_Type {
+        
+        Command_Extended = 0,
+        
+        Command_Base = 1,
+    }
+}

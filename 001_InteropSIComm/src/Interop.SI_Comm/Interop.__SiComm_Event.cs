@@ -1,0 +1,4 @@
+namespace SI_Comm {
+    public interface __SiComm_Event {
+    }
+}
