@@ -60,6 +60,8 @@ namespace SI_Comm.Tests
             Assert.Equal(typeof(SiCommClass), typeof(SiComm).GetCustomAttribute<CoClassAttribute>().CoClass);
             Assert.Equal(new Guid(typeof(AxSiComm).GetCustomAttribute<AxHost.ClsidAttribute>().Value), typeof(SiCommClass).GUID);
             Assert.Equal(typeof(__SiComm), typeof(SiCommClass).Assembly.GetType(typeof(SiCommClass).GetCustomAttribute<ComSourceInterfacesAttribute>().Value.TrimEnd('\0')));
+            Assert.Equal(1, typeof(__SiComm).GetMethod("ReceiveComplete").GetCustomAttribute<DispIdAttribute>().Value);
+            Assert.Equal(2, typeof(__SiComm).GetMethod("Error").GetCustomAttribute<DispIdAttribute>().Value);
 
             var properties = typeof(AxSiComm).GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly);
             Assert.Equal(88, properties.Length);
