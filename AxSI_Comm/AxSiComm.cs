@@ -27,12 +27,12 @@ namespace AxSI_Comm
             get 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("CommPort", AxHost.ActiveXInvokeKind.PropertyGet);
-				return (short) ocx.CommPort;
+				return ocx.CommPort;
 			}
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("CommPort", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.CommPort = (short) value;
+				ocx.CommPort = value;
 			}
 		}
 
@@ -48,7 +48,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("Settings", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Settings = (string) value;
+				ocx.Settings = value;
 			}
 		}
 
@@ -64,7 +64,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("PortOpen", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PortOpen = (bool) value;
+				ocx.PortOpen = value;
 			}
 		}
 
@@ -80,7 +80,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("ToolTip", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.ToolTip = (string) value;
+				ocx.ToolTip = value;
 			}
 		}
 
@@ -96,7 +96,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("Version", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Version = (string) value;
+				ocx.Version = value;
 			}
 		}
 
@@ -112,7 +112,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_No", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_No = (string) value;
+				ocx.SiC_No = value;
 			}
 		}
 
@@ -128,7 +128,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_SeriesCardX", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_SeriesCardX = (string) value;
+				ocx.SiC_SeriesCardX = value;
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_SID2byte", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_SID2byte = (string) value;
+				ocx.SiC_SID2byte = value;
 			}
 		}
 
@@ -160,7 +160,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_TimeToLive", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_TimeToLive = (string) value;
+				ocx.SiC_TimeToLive = value;
 			}
 		}
 
@@ -176,7 +176,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_Mode", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_Mode = (string) value;
+				ocx.SiS_Mode = value;
 			}
 		}
 
@@ -192,7 +192,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_No", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_No = (string) value;
+				ocx.SiS_No = value;
 			}
 		}
 
@@ -208,7 +208,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_ID", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_ID = (string) value;
+				ocx.SiS_ID = value;
 			}
 		}
 
@@ -224,7 +224,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_OpMode", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_OpMode = (string) value;
+				ocx.SiS_OpMode = value;
 			}
 		}
 
@@ -240,7 +240,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_ActTime", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_ActTime = (string) value;
+				ocx.SiS_ActTime = value;
 			}
 		}
 
@@ -256,7 +256,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_BattDate", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_BattDate = (string) value;
+				ocx.SiS_BattDate = value;
 			}
 		}
 
@@ -272,7 +272,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_BattValue", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_BattValue = (string) value;
+				ocx.SiS_BattValue = value;
 			}
 		}
 
@@ -288,7 +288,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_Software", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_Software = (string) value;
+				ocx.SiS_Software = value;
 			}
 		}
 
@@ -304,7 +304,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_NextAdr", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_NextAdr = (string) value;
+				ocx.SiS_NextAdr = value;
 			}
 		}
 
@@ -320,7 +320,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_LastAdr", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_LastAdr = (string) value;
+				ocx.SiS_LastAdr = value;
 			}
 		}
 
@@ -336,7 +336,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_Time", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_Time = (string) value;
+				ocx.SiS_Time = value;
 			}
 		}
 
@@ -352,7 +352,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_TimeSI", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_TimeSI = (string) value;
+				ocx.SiS_TimeSI = value;
 			}
 		}
 
@@ -368,7 +368,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_Club", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_Club = (string) value;
+				ocx.SiC_Club = value;
 			}
 		}
 
@@ -384,7 +384,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_SurName", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_SurName = (string) value;
+				ocx.SiC_SurName = value;
 			}
 		}
 
@@ -400,7 +400,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_FirstName", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_FirstName = (string) value;
+				ocx.SiC_FirstName = value;
 			}
 		}
 
@@ -416,7 +416,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_Country", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_Country = (string) value;
+				ocx.SiC_Country = value;
 			}
 		}
 
@@ -432,7 +432,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_UID", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_UID = (string) value;
+				ocx.SiC_UID = value;
 			}
 		}
 
@@ -448,7 +448,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_Zip", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_Zip = (string) value;
+				ocx.SiC_Zip = value;
 			}
 		}
 
@@ -464,7 +464,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_City", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_City = (string) value;
+				ocx.SiC_City = value;
 			}
 		}
 
@@ -480,7 +480,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_Street", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_Street = (string) value;
+				ocx.SiC_Street = value;
 			}
 		}
 
@@ -496,7 +496,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_Phone", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_Phone = (string) value;
+				ocx.SiC_Phone = value;
 			}
 		}
 
@@ -512,7 +512,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_Fax", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_Fax = (string) value;
+				ocx.SiC_Fax = value;
 			}
 		}
 
@@ -528,7 +528,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_PhoneMobile", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_PhoneMobile = (string) value;
+				ocx.SiC_PhoneMobile = value;
 			}
 		}
 
@@ -544,7 +544,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_Email", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_Email = (string) value;
+				ocx.SiC_Email = value;
 			}
 		}
 
@@ -560,7 +560,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_Sex", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_Sex = (string) value;
+				ocx.SiC_Sex = value;
 			}
 		}
 
@@ -576,7 +576,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_DayOfBirth", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_DayOfBirth = (string) value;
+				ocx.SiC_DayOfBirth = value;
 			}
 		}
 
@@ -592,7 +592,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_StartNo", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_StartNo = (string) value;
+				ocx.SiC_StartNo = value;
 			}
 		}
 
@@ -608,7 +608,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_Class", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_Class = (string) value;
+				ocx.SiC_Class = value;
 			}
 		}
 
@@ -624,7 +624,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_Course", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_Course = (string) value;
+				ocx.SiC_Course = value;
 			}
 		}
 
@@ -640,7 +640,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_ClearTime", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_ClearTime = (string) value;
+				ocx.SiC_ClearTime = value;
 			}
 		}
 
@@ -656,7 +656,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_CheckTime", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_CheckTime = (string) value;
+				ocx.SiC_CheckTime = value;
 			}
 		}
 
@@ -672,7 +672,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_FinishTime", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_FinishTime = (string) value;
+				ocx.SiC_FinishTime = value;
 			}
 		}
 
@@ -688,7 +688,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_StartTime", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_StartTime = (string) value;
+				ocx.SiC_StartTime = value;
 			}
 		}
 
@@ -704,7 +704,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_ClearTimeSI", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_ClearTimeSI = (string) value;
+				ocx.SiC_ClearTimeSI = value;
 			}
 		}
 
@@ -720,7 +720,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_CheckTimeSI", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_CheckTimeSI = (string) value;
+				ocx.SiC_CheckTimeSI = value;
 			}
 		}
 
@@ -736,7 +736,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_FinishTimeSI", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_FinishTimeSI = (string) value;
+				ocx.SiC_FinishTimeSI = value;
 			}
 		}
 
@@ -752,7 +752,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_StartTimeSI", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_StartTimeSI = (string) value;
+				ocx.SiC_StartTimeSI = value;
 			}
 		}
 
@@ -768,7 +768,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_PunchingCounter", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_PunchingCounter = (string) value;
+				ocx.SiC_PunchingCounter = value;
 			}
 		}
 
@@ -784,7 +784,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_ClearCodeNumber", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_ClearCodeNumber = (string) value;
+				ocx.SiC_ClearCodeNumber = value;
 			}
 		}
 
@@ -800,7 +800,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_ClearDayOfWeek", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_ClearDayOfWeek = (string) value;
+				ocx.SiC_ClearDayOfWeek = value;
 			}
 		}
 
@@ -816,7 +816,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_ClearWeekCounter", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_ClearWeekCounter = (string) value;
+				ocx.SiC_ClearWeekCounter = value;
 			}
 		}
 
@@ -832,7 +832,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_CheckCodeNumber", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_CheckCodeNumber = (string) value;
+				ocx.SiC_CheckCodeNumber = value;
 			}
 		}
 
@@ -848,7 +848,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_CheckDayOfWeek", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_CheckDayOfWeek = (string) value;
+				ocx.SiC_CheckDayOfWeek = value;
 			}
 		}
 
@@ -864,7 +864,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_CheckWeekCounter", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_CheckWeekCounter = (string) value;
+				ocx.SiC_CheckWeekCounter = value;
 			}
 		}
 
@@ -880,7 +880,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_StartCodeNumber", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_StartCodeNumber = (string) value;
+				ocx.SiC_StartCodeNumber = value;
 			}
 		}
 
@@ -896,7 +896,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_StartDayOfWeek", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_StartDayOfWeek = (string) value;
+				ocx.SiC_StartDayOfWeek = value;
 			}
 		}
 
@@ -912,7 +912,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_StartWeekCounter", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_StartWeekCounter = (string) value;
+				ocx.SiC_StartWeekCounter = value;
 			}
 		}
 
@@ -928,7 +928,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_FinishCodeNumber", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_FinishCodeNumber = (string) value;
+				ocx.SiC_FinishCodeNumber = value;
 			}
 		}
 
@@ -944,7 +944,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_FinishDayOfWeek", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_FinishDayOfWeek = (string) value;
+				ocx.SiC_FinishDayOfWeek = value;
 			}
 		}
 
@@ -960,7 +960,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_FinishWeekCounter", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_FinishWeekCounter = (string) value;
+				ocx.SiC_FinishWeekCounter = value;
 			}
 		}
 
@@ -976,7 +976,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_DayOfWeek", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_DayOfWeek = (string) value;
+				ocx.SiS_DayOfWeek = value;
 			}
 		}
 
@@ -992,7 +992,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_WeekCounter", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_WeekCounter = (string) value;
+				ocx.SiS_WeekCounter = value;
 			}
 		}
 
@@ -1008,7 +1008,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("PC_DayOfWeek", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PC_DayOfWeek = (string) value;
+				ocx.PC_DayOfWeek = value;
 			}
 		}
 
@@ -1024,7 +1024,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("PC_Time", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PC_Time = (string) value;
+				ocx.PC_Time = value;
 			}
 		}
 
@@ -1040,7 +1040,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("PC_TimeSI", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PC_TimeSI = (string) value;
+				ocx.PC_TimeSI = value;
 			}
 		}
 
@@ -1056,7 +1056,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("PC_Date", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.PC_Date = (string) value;
+				ocx.PC_Date = value;
 			}
 		}
 
@@ -1072,7 +1072,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_Date", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_Date = (string) value;
+				ocx.SiS_Date = value;
 			}
 		}
 
@@ -1088,7 +1088,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_BackupFull_NewBoard", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_BackupFull_NewBoard = (bool) value;
+				ocx.SiS_BackupFull_NewBoard = value;
 			}
 		}
 
@@ -1104,7 +1104,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_AutoSend", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_AutoSend = (bool) value;
+				ocx.SiS_AutoSend = value;
 			}
 		}
 
@@ -1120,7 +1120,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("Use_BS3_6_Commands", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.Use_BS3_6_Commands = (bool) value;
+				ocx.Use_BS3_6_Commands = value;
 			}
 		}
 
@@ -1136,7 +1136,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_TriggerPunchTime", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_TriggerPunchTime = (string) value;
+				ocx.SiC_TriggerPunchTime = value;
 			}
 		}
 
@@ -1152,7 +1152,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_TriggerPunchTimeSI", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_TriggerPunchTimeSI = (string) value;
+				ocx.SiC_TriggerPunchTimeSI = value;
 			}
 		}
 
@@ -1168,7 +1168,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_TriggerPunchCodeNumber", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_TriggerPunchCodeNumber = (string) value;
+				ocx.SiC_TriggerPunchCodeNumber = value;
 			}
 		}
 
@@ -1184,7 +1184,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_TriggerPunchDayOfWeek", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_TriggerPunchDayOfWeek = (string) value;
+				ocx.SiC_TriggerPunchDayOfWeek = value;
 			}
 		}
 
@@ -1200,7 +1200,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_TriggerPunchWeekCounter", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_TriggerPunchWeekCounter = (string) value;
+				ocx.SiC_TriggerPunchWeekCounter = value;
 			}
 		}
 
@@ -1216,7 +1216,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiC_TriggerPunchMem", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiC_TriggerPunchMem = (string) value;
+				ocx.SiC_TriggerPunchMem = value;
 			}
 		}
 
@@ -1232,7 +1232,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_ExtendedProtocol", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_ExtendedProtocol = (bool) value;
+				ocx.SiS_ExtendedProtocol = value;
 			}
 		}
 
@@ -1248,7 +1248,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_CommProtocolActiv", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_CommProtocolActiv = (bool) value;
+				ocx.SiS_CommProtocolActiv = value;
 			}
 		}
 
@@ -1264,7 +1264,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_Sprint4ms", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_Sprint4ms = (bool) value;
+				ocx.SiS_Sprint4ms = value;
 			}
 		}
 
@@ -1280,7 +1280,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_OnlyPassword", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_OnlyPassword = (bool) value;
+				ocx.SiS_OnlyPassword = value;
 			}
 		}
 
@@ -1296,7 +1296,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_ReadOutCard", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_ReadOutCard = (bool) value;
+				ocx.SiS_ReadOutCard = value;
 			}
 		}
 
@@ -1312,7 +1312,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_PunchingCodeNumber", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_PunchingCodeNumber = (string) value;
+				ocx.SiS_PunchingCodeNumber = value;
 			}
 		}
 
@@ -1328,7 +1328,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_ProductID", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_ProductID = (string) value;
+				ocx.SiS_ProductID = value;
 			}
 		}
 
@@ -1344,7 +1344,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_PunchingCardID", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_PunchingCardID = (string) value;
+				ocx.SiS_PunchingCardID = value;
 			}
 		}
 
@@ -1360,7 +1360,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_PunchingDayOfWeek", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_PunchingDayOfWeek = (string) value;
+				ocx.SiS_PunchingDayOfWeek = value;
 			}
 		}
 
@@ -1376,7 +1376,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_PunchingWeekCounter", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_PunchingWeekCounter = (string) value;
+				ocx.SiS_PunchingWeekCounter = value;
 			}
 		}
 
@@ -1392,7 +1392,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_PunchingDate", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_PunchingDate = (string) value;
+				ocx.SiS_PunchingDate = value;
 			}
 		}
 
@@ -1408,7 +1408,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_PunchingTime", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_PunchingTime = (string) value;
+				ocx.SiS_PunchingTime = value;
 			}
 		}
 
@@ -1424,7 +1424,7 @@ namespace AxSI_Comm
             set 
 			{
 				if (ocx == null) throw new AxHost.InvalidActiveXStateException("SiS_PunchingTimeSI", AxHost.ActiveXInvokeKind.PropertySet);
-				ocx.SiS_PunchingTimeSI = (string) value;
+				ocx.SiS_PunchingTimeSI = value;
 			}
 		}
 
@@ -1440,31 +1440,31 @@ namespace AxSI_Comm
 		public virtual string reConvertPrint(string sCopy) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("reConvertPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (string) ocx.reConvertPrint(sCopy);
+			return ocx.reConvertPrint(sCopy);
 		}
 
 		public virtual string ConvertPrint(string sCopy) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("ConvertPrint", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (string) ocx.ConvertPrint(sCopy);
+			return ocx.ConvertPrint(sCopy);
 		}
 
 		public virtual string GetTimeSI(int l_TimeSI) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetTimeSI", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (string) ocx.GetTimeSI(l_TimeSI);
+			return ocx.GetTimeSI(l_TimeSI);
 		}
 
 		public virtual int AddTimeSi(int lVal1, int lVal2) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("AddTimeSi", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (int) ocx.AddTimeSi(lVal1, lVal2);
+			return ocx.AddTimeSi(lVal1, lVal2);
 		}
 
 		public virtual int DifTimeSi(int lVal1, int lVal2) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("DifTimeSi", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (int) ocx.DifTimeSi(lVal1, lVal2);
+			return ocx.DifTimeSi(lVal1, lVal2);
 		}
 
 		public virtual void AppendFile(string sFileName, string sOutLine) 
@@ -1512,19 +1512,19 @@ namespace AxSI_Comm
 		public virtual bool isNoPunch(object vZK) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("isNoPunch", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (bool) ocx.isNoPunch(vZK);
+			return ocx.isNoPunch(vZK);
 		}
 
 		public virtual bool isAllBytes(object vZK, byte byVG) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("isAllBytes", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (bool) ocx.isAllBytes(vZK, byVG);
+			return ocx.isAllBytes(vZK, byVG);
 		}
 
 		public virtual string aGibSiSNr(object vZK) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("aGibSiSNr", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (string) ocx.aGibSiSNr(vZK);
+			return ocx.aGibSiSNr(vZK);
 		}
 
 		public virtual Array get_SiC_FinishRecord() 
@@ -1566,7 +1566,7 @@ namespace AxSI_Comm
 		public virtual string get_SiC_PunchingTimesSI(short index) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_SiC_PunchingTimesSI", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (string) ocx.get_SiC_PunchingTimesSI(index);
+			return ocx.get_SiC_PunchingTimesSI(index);
 		}
 
 		public virtual void set_SiC_PunchingTimesSI(short index, string param0) 
@@ -1590,7 +1590,7 @@ namespace AxSI_Comm
 		public virtual string get_SiC_CourseValue(short index) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_SiC_CourseValue", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (string) ocx.get_SiC_CourseValue(index);
+			return ocx.get_SiC_CourseValue(index);
 		}
 
 		public virtual void set_SiC_CourseValue(short index, string param0) 
@@ -1602,7 +1602,7 @@ namespace AxSI_Comm
 		public virtual string get_SiC_PerformanceValue(short index) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_SiC_PerformanceValue", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (string) ocx.get_SiC_PerformanceValue(index);
+			return ocx.get_SiC_PerformanceValue(index);
 		}
 
 		public virtual void set_SiC_PerformanceValue(short index, string param0) 
@@ -1614,7 +1614,7 @@ namespace AxSI_Comm
 		public virtual string get_SiC_PunchingCodeNumbers(short index) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_SiC_PunchingCodeNumbers", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (string) ocx.get_SiC_PunchingCodeNumbers(index);
+			return ocx.get_SiC_PunchingCodeNumbers(index);
 		}
 
 		public virtual void set_SiC_PunchingCodeNumbers(short index, string param0) 
@@ -1626,7 +1626,7 @@ namespace AxSI_Comm
 		public virtual string get_SiC_PunchingSiS_IDs(short index) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_SiC_PunchingSiS_IDs", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (string) ocx.get_SiC_PunchingSiS_IDs(index);
+			return ocx.get_SiC_PunchingSiS_IDs(index);
 		}
 
 		public virtual void set_SiC_PunchingSiS_IDs(short index, string param0) 
@@ -1638,7 +1638,7 @@ namespace AxSI_Comm
 		public virtual string get_SiC_PunchingDates(short index) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_SiC_PunchingDates", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (string) ocx.get_SiC_PunchingDates(index);
+			return ocx.get_SiC_PunchingDates(index);
 		}
 
 		public virtual void set_SiC_PunchingDates(short index, string param0) 
@@ -1650,7 +1650,7 @@ namespace AxSI_Comm
 		public virtual string get_SiC_PunchingDaysOfWeek(short index) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_SiC_PunchingDaysOfWeek", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (string) ocx.get_SiC_PunchingDaysOfWeek(index);
+			return ocx.get_SiC_PunchingDaysOfWeek(index);
 		}
 
 		public virtual void set_SiC_PunchingDaysOfWeek(short index, string param0) 
@@ -1662,7 +1662,7 @@ namespace AxSI_Comm
 		public virtual string get_SiC_PunchingWeekCounters(short index) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_SiC_PunchingWeekCounters", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (string) ocx.get_SiC_PunchingWeekCounters(index);
+			return ocx.get_SiC_PunchingWeekCounters(index);
 		}
 
 		public virtual void set_SiC_PunchingWeekCounters(short index, string param0) 
@@ -1674,7 +1674,7 @@ namespace AxSI_Comm
 		public virtual string get_SiC_PunchingTimes(short index) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("get_SiC_PunchingTimes", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (string) ocx.get_SiC_PunchingTimes(index);
+			return ocx.get_SiC_PunchingTimes(index);
 		}
 
 		public virtual Array get_AES_Input() 
@@ -1690,87 +1690,87 @@ namespace AxSI_Comm
 			Type ocxType = typeof(SI_Comm._SiComm);
 			System.Reflection.MethodInfo method = ocxType.GetMethod("Initialize");
             object result = method.Invoke(ocx, args);
-			xCommPort = (object) args[0];
-			xBaudrate = (object) args[1];
+			xCommPort = args[0];
+			xBaudrate = args[1];
 			return (object) result;
 		}
 
 		public virtual object Initialize(ref object xCommPort, ref object xBaudrate, SI_Comm.ms_Type xSprint, string xAutoSendBlocks, SI_Comm.Set_Type xTest) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("Initialize", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.Initialize(ref xCommPort, ref xBaudrate, xSprint, xAutoSendBlocks, xTest);
+			return ocx.Initialize(ref xCommPort, ref xBaudrate, xSprint, xAutoSendBlocks, xTest);
 		}
 
 		public virtual object GetSiS_LastAdr_NewBoard() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetSiS_LastAdr_NewBoard", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.GetSiS_LastAdr_NewBoard();
+			return ocx.GetSiS_LastAdr_NewBoard();
 		}
 
 		public virtual object GetSiS_BackUp_NewBoard(int lAdr, byte byLength) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetSiS_BackUp_NewBoard", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.GetSiS_BackUp_NewBoard(lAdr, byLength);
+			return ocx.GetSiS_BackUp_NewBoard(lAdr, byLength);
 		}
 
 		public virtual object SetSiS_ExtendedProtocol_NewBoard(SI_Comm.Set_Type bySet) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("SetSiS_ExtendedProtocol_NewBoard", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.SetSiS_ExtendedProtocol_NewBoard(bySet);
+			return ocx.SetSiS_ExtendedProtocol_NewBoard(bySet);
 		}
 
 		public virtual object SetSiS_Baudrate(SI_Comm.Set_Baud bySet) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("SetSiS_Baudrate", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.SetSiS_Baudrate(bySet);
+			return ocx.SetSiS_Baudrate(bySet);
 		}
 
 		public virtual object GetSiS_CPC() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetSiS_CPC", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.GetSiS_CPC();
+			return ocx.GetSiS_CPC();
 		}
 
 		public virtual object GetMode() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetMode", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.GetMode();
+			return ocx.GetMode();
 		}
 
 		public virtual object SetModeDirect() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("SetModeDirect", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.SetModeDirect();
+			return ocx.SetModeDirect();
 		}
 
 		public virtual object SetModeRemote() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("SetModeRemote", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.SetModeRemote();
+			return ocx.SetModeRemote();
 		}
 
 		public virtual object GetTime() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetTime", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.GetTime();
+			return ocx.GetTime();
 		}
 
 		public virtual object SetTime() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("SetTime", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.SetTime();
+			return ocx.SetTime();
 		}
 
 		public virtual object SetPcTimeWithStation() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("SetPcTimeWithStation", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.SetPcTimeWithStation();
+			return ocx.SetPcTimeWithStation();
 		}
 
 		public virtual object SetSiS_OFF() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("SetSiS_OFF", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.SetSiS_OFF();
+			return ocx.SetSiS_OFF();
 		}
 
 		public virtual void Read_SiC_CardX(SI_Comm.CardXCardRead_Type iBlocks) 
@@ -1810,37 +1810,37 @@ namespace AxSI_Comm
 		public virtual object Command(object vCode, SI_Comm.Command_Type xType) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("Command", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.Command(vCode, xType);
+			return ocx.Command(vCode, xType);
 		}
 
 		public virtual object BeepIfCardReady() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("BeepIfCardReady", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.BeepIfCardReady();
+			return ocx.BeepIfCardReady();
 		}
 
 		public virtual object BeepIfStationReady(ref object xCount) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("BeepIfStationReady", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.BeepIfStationReady(ref xCount);
+			return ocx.BeepIfStationReady(ref xCount);
 		}
 
 		public virtual object GetSiS_No_NewBoard() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetSiS_No_NewBoard", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.GetSiS_No_NewBoard();
+			return ocx.GetSiS_No_NewBoard();
 		}
 
 		public virtual object GetSiS_sdata_NewBoard() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("GetSiS_sdata_NewBoard", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.GetSiS_sdata_NewBoard();
+			return ocx.GetSiS_sdata_NewBoard();
 		}
 
 		public virtual object SetDefinedTime(ref object xYear, ref object xMonth, ref object xDay, ref object xHour, ref object xMinute, ref object xSecond) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("SetDefinedTime", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.SetDefinedTime(ref xYear, ref xMonth, ref xDay, ref xHour, ref xMinute, ref xSecond);
+			return ocx.SetDefinedTime(ref xYear, ref xMonth, ref xDay, ref xHour, ref xMinute, ref xSecond);
 		}
 
 		public virtual object Write_Si6() 
@@ -1857,13 +1857,13 @@ namespace AxSI_Comm
 		public virtual object Write_Si6(ref object xStartNo, ref object xClass, ref object xSurName, ref object xFirstName, ref object xCountry, ref object xClub, ref object xUserID, ref object xMobilePhoneNo, ref object xEmail, ref object xZip, ref object xCity, ref object xStreet, ref object xSex, ref object xDayOfBirth) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("Write_Si6", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.Write_Si6(ref xStartNo, ref xClass, ref xSurName, ref xFirstName, ref xCountry, ref xClub, ref xUserID, ref xMobilePhoneNo, ref xEmail, ref xZip, ref xCity, ref xStreet, ref xSex, ref xDayOfBirth);
+			return ocx.Write_Si6(ref xStartNo, ref xClass, ref xSurName, ref xFirstName, ref xCountry, ref xClub, ref xUserID, ref xMobilePhoneNo, ref xEmail, ref xZip, ref xCity, ref xStreet, ref xSex, ref xDayOfBirth);
 		}
 
 		public virtual object Clear_SiCard_NewBoard() 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("Clear_SiCard_NewBoard", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.Clear_SiCard_NewBoard();
+			return ocx.Clear_SiCard_NewBoard();
 		}
 
 		public virtual object Write_SiCardX() 
@@ -1880,13 +1880,13 @@ namespace AxSI_Comm
 		public virtual object Write_SiCardX(ref object xSurName, ref object xFirstName, ref object xCountry, ref object xClub, ref object xMobilePhoneNo, ref object xEmail, ref object xZip, ref object xCity, ref object xStreet, ref object xSex, ref object xYearOfBirth) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("Write_SiCardX", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.Write_SiCardX(ref xSurName, ref xFirstName, ref xCountry, ref xClub, ref xMobilePhoneNo, ref xEmail, ref xZip, ref xCity, ref xStreet, ref xSex, ref xYearOfBirth);
+			return ocx.Write_SiCardX(ref xSurName, ref xFirstName, ref xCountry, ref xClub, ref xMobilePhoneNo, ref xEmail, ref xZip, ref xCity, ref xStreet, ref xSex, ref xYearOfBirth);
 		}
 
 		public virtual object Write_SiCardX_Bonus(byte indexYear, int lCourseVal, int lPerformanceVal) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("Write_SiCardX_Bonus", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (object) ocx.Write_SiCardX_Bonus(indexYear, lCourseVal, lPerformanceVal);
+			return ocx.Write_SiCardX_Bonus(indexYear, lCourseVal, lPerformanceVal);
 		}
 
 		public virtual string zeit(string sSecTime) 
@@ -1902,7 +1902,7 @@ namespace AxSI_Comm
 		public virtual string zeit(string sSecTime, short iDec) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("zeit", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (string) ocx.zeit(sSecTime, iDec);
+			return ocx.zeit(sSecTime, iDec);
 		}
 
 		public virtual string ViewHex(ref object xBinary) 
@@ -1912,20 +1912,20 @@ namespace AxSI_Comm
 			Type ocxType = typeof(SI_Comm._SiComm);
 			System.Reflection.MethodInfo method = ocxType.GetMethod("ViewHex");
             string result = (string)method.Invoke(ocx, args);
-			xBinary = (object) args[0];
+			xBinary = args[0];
 			return (string) result;
 		}
 
 		public virtual string ViewHex(ref object xBinary, object xDelimiter) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("ViewHex", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (string) ocx.ViewHex(ref xBinary, xDelimiter);
+			return ocx.ViewHex(ref xBinary, xDelimiter);
 		}
 
 		public virtual decimal BinToNum(object vZK) 
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("BinToNum", AxHost.ActiveXInvokeKind.MethodInvoke);
-			return (decimal) ocx.BinToNum(vZK);
+			return ocx.BinToNum(vZK);
 		}
 
 		public virtual Array NumToBin(object vNumber, byte xLen) 
