@@ -1471,8 +1471,7 @@ namespace AxSI_Comm
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("AppendFile", AxHost.ActiveXInvokeKind.MethodInvoke);
 			object[] args = {sFileName, sOutLine, ""};
-			Type ocxType = typeof(SI_Comm._SiComm);
-			System.Reflection.MethodInfo method = ocxType.GetMethod("AppendFile");
+			System.Reflection.MethodInfo method = typeof(SI_Comm._SiComm).GetMethod("AppendFile");
             method.Invoke(ocx, args);
 		}
 
@@ -1492,8 +1491,7 @@ namespace AxSI_Comm
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("makeCommandArray", AxHost.ActiveXInvokeKind.MethodInvoke);
 			object[] args = {index, byKZ, byAdr1, byAdr2, (byte)0, System.Reflection.Missing.Value};
-			Type ocxType = typeof(SI_Comm._SiComm);
-			System.Reflection.MethodInfo method = ocxType.GetMethod("makeCommandArray");
+			System.Reflection.MethodInfo method = typeof(SI_Comm._SiComm).GetMethod("makeCommandArray");
             method.Invoke(ocx, args);
 		}
 
@@ -1687,12 +1685,11 @@ namespace AxSI_Comm
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("Initialize", AxHost.ActiveXInvokeKind.MethodInvoke);
 			object[] args = {xCommPort, xBaudrate, xSprint, xAutoSendBlocks, (SI_Comm.Set_Type)0};
-			Type ocxType = typeof(SI_Comm._SiComm);
-			System.Reflection.MethodInfo method = ocxType.GetMethod("Initialize");
+			System.Reflection.MethodInfo method = typeof(SI_Comm._SiComm).GetMethod("Initialize");
             object result = method.Invoke(ocx, args);
 			xCommPort = args[0];
 			xBaudrate = args[1];
-			return (object) result;
+			return result;
 		}
 
 		public virtual object Initialize(ref object xCommPort, ref object xBaudrate, SI_Comm.ms_Type xSprint, string xAutoSendBlocks, SI_Comm.Set_Type xTest) 
@@ -1801,10 +1798,8 @@ namespace AxSI_Comm
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("Command", AxHost.ActiveXInvokeKind.MethodInvoke);
 			object[] args = {vCode, (SI_Comm.Command_Type)0};
-			Type ocxType = typeof(SI_Comm._SiComm);
-			System.Reflection.MethodInfo method = ocxType.GetMethod("Command");
-            object result = method.Invoke(ocx, args);
-			return (object) result;
+			System.Reflection.MethodInfo method = typeof(SI_Comm._SiComm).GetMethod("Command");
+            return method.Invoke(ocx, args);
 		}
 
 		public virtual object Command(object vCode, SI_Comm.Command_Type xType) 
@@ -1848,10 +1843,8 @@ namespace AxSI_Comm
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("Write_Si6", AxHost.ActiveXInvokeKind.MethodInvoke);
 			object missing = System.Reflection.Missing.Value;
 			object[] args = {missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing};
-			Type ocxType = typeof(SI_Comm._SiComm);
-			System.Reflection.MethodInfo method = ocxType.GetMethod("Write_Si6");
-            object result = method.Invoke(ocx, args);
-			return (object) result;
+			System.Reflection.MethodInfo method = typeof(SI_Comm._SiComm).GetMethod("Write_Si6");
+            return method.Invoke(ocx, args);
 		}
 
 		public virtual object Write_Si6(ref object xStartNo, ref object xClass, ref object xSurName, ref object xFirstName, ref object xCountry, ref object xClub, ref object xUserID, ref object xMobilePhoneNo, ref object xEmail, ref object xZip, ref object xCity, ref object xStreet, ref object xSex, ref object xDayOfBirth) 
@@ -1871,10 +1864,8 @@ namespace AxSI_Comm
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("Write_SiCardX", AxHost.ActiveXInvokeKind.MethodInvoke);
 			object missing = System.Reflection.Missing.Value;
 			object[] args = {missing, missing, missing, missing, missing, missing, missing, missing, missing, missing, missing};
-			Type ocxType = typeof(SI_Comm._SiComm);
-			System.Reflection.MethodInfo method = ocxType.GetMethod("Write_SiCardX");
-            object result = method.Invoke(ocx, args);
-			return (object) result;
+			System.Reflection.MethodInfo method = typeof(SI_Comm._SiComm).GetMethod("Write_SiCardX");
+            return method.Invoke(ocx, args);
 		}
 
 		public virtual object Write_SiCardX(ref object xSurName, ref object xFirstName, ref object xCountry, ref object xClub, ref object xMobilePhoneNo, ref object xEmail, ref object xZip, ref object xCity, ref object xStreet, ref object xSex, ref object xYearOfBirth) 
@@ -1893,10 +1884,8 @@ namespace AxSI_Comm
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("zeit", AxHost.ActiveXInvokeKind.MethodInvoke);
 			object[] args = {sSecTime, (short)0};
-			Type ocxType = typeof(SI_Comm._SiComm);
-			System.Reflection.MethodInfo method = ocxType.GetMethod("zeit");
-            string result = (string)method.Invoke(ocx, args);
-			return (string) result;
+			System.Reflection.MethodInfo method = typeof(SI_Comm._SiComm).GetMethod("zeit");
+            return (string)method.Invoke(ocx, args);
 		}
 
 		public virtual string zeit(string sSecTime, short iDec) 
@@ -1909,11 +1898,10 @@ namespace AxSI_Comm
 		{
 			if (ocx == null) throw new AxHost.InvalidActiveXStateException("ViewHex", AxHost.ActiveXInvokeKind.MethodInvoke);
 			object[] args = {xBinary, System.Reflection.Missing.Value};
-			Type ocxType = typeof(SI_Comm._SiComm);
-			System.Reflection.MethodInfo method = ocxType.GetMethod("ViewHex");
+			System.Reflection.MethodInfo method = typeof(SI_Comm._SiComm).GetMethod("ViewHex");
             string result = (string)method.Invoke(ocx, args);
 			xBinary = args[0];
-			return (string) result;
+			return result;
 		}
 
 		public virtual string ViewHex(ref object xBinary, object xDelimiter) 
