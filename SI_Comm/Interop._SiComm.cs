@@ -4,7 +4,7 @@ namespace SI_Comm {
     using System;
     
     
-    [TypeLibType(((short)(4304)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("427BFD65-3071-490E-89BA-744D4995A95C")]
     [ComImport()]
     public interface _SiComm {
