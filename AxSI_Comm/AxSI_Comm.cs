@@ -1,6 +1,4 @@
 using System.Runtime.InteropServices;
-using System.ComponentModel.Design;
-using System.Windows.Forms;
 
 namespace AxSI_Comm
 {
@@ -24,7 +22,7 @@ namespace AxSI_Comm
     }
   }
 
-  [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]  
+  [ClassInterface(ClassInterfaceType.None)]
   public class AxSiCommEventMulticaster : SI_Comm.__SiComm
   {
     AxSiComm parent;
